@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Com.Facebook.Share.Model {
 	[global::Android.Runtime.Register ("com/facebook/share/model/ShareMessengerMediaTemplateContent", DoNotGenerateAcw=true)]
 	[global::System.Obsolete ("This class is obsoleted in this android platform")]
-	public sealed partial class ShareMessengerMediaTemplateContent : global::Com.Facebook.Share.Model.ShareContent {
+	public sealed unsafe partial class ShareMessengerMediaTemplateContent : global::Com.Facebook.Share.Model.ShareContent {
 		[Register ("CREATOR")]
 		public static global::Android.OS.IParcelableCreator Creator {
 			get {

@@ -10,7 +10,7 @@ namespace Com.Facebook.Share.Model {
 	/// <java-name>com/facebook/share/model/ShareMessengerGenericTemplateElement</java-name>
 	[global::System.Obsolete(@"This class is obsoleted in this android platform")]
 	[global::Android.Runtime.Register ("com/facebook/share/model/ShareMessengerGenericTemplateElement", DoNotGenerateAcw=true)]
-	public sealed class ShareMessengerGenericTemplateElement : global::Java.Lang.Object, global::Android.OS.IParcelable, global::Com.Facebook.Share.Model.IShareModel {
+	public sealed unsafe class ShareMessengerGenericTemplateElement : global::Java.Lang.Object, global::Android.OS.IParcelable, global::Com.Facebook.Share.Model.IShareModel {
 
 		[global::Android.Runtime.Register ("CREATOR")]
 		public static new global::Android.OS.IParcelableCreator? Creator {

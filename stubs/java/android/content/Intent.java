@@ -1,0 +1,5 @@
+// Stand-in for android.content.Intent (the Android SDK cannot be had here).
+package android.content;
+
+public class Intent {
+}
