@@ -37,7 +37,7 @@ namespace Com.Facebook.Share.Model {
 		public unsafe int DescribeContents ()
 		{
 			const string __id = "describeContents.()I";
-			return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+			return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 		}
 
 		[global::Android.Runtime.Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "")]

@@ -252,12 +252,6 @@ namespace Android.Runtime {
 			return Checked (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, byte>) fn [69]) (e, jobject, jclass, jmethod, parms)) != 0;
 		}
 
-		internal static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
-		{
-			var fn = Functions (out var e);
-			return Checked (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, int>) fn [81]) (e, jobject, jclass, jmethod, parms));
-		}
-
 		internal static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
 		{
 			var fn = Functions (out var e);

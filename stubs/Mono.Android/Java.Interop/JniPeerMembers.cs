@@ -136,14 +136,6 @@ namespace Java.Interop {
 				: JNIEnv.CallNonvirtualBooleanMethod (o, kls, id, (JValue*) parameters);
 		}
 
-		public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-		{
-			IntPtr o = self.PeerReference.Handle;
-			return Virtual (self, out var kls, out var id, encodedMember)
-				? JNIEnv.CallIntMethod (o, id, (JValue*) parameters)
-				: JNIEnv.CallNonvirtualIntMethod (o, kls, id, (JValue*) parameters);
-		}
-
 		public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 		{
 			IntPtr o = self.PeerReference.Handle;
