@@ -305,11 +305,11 @@ namespace Android.Runtime {
 				return null;
 			var fn = Functions (out var e);
 			int length = ((delegate* unmanaged<IntPtr, IntPtr, int>) fn [164]) (e, value);
-			string result = new string ('\0', length);
-			fixed (char* chars = result)
-				((delegate* unmanaged<IntPtr, IntPtr, int, int, char*, void>) fn [220]) (e, value, 0, length, chars);	// GetStringRegion
+			var chars = new char [length];
+			fixed (char* p = chars)
+				((delegate* unmanaged<IntPtr, IntPtr, int, int, char*, void>) fn [220]) (e, value, 0, length, p);	// GetStringRegion
 			Release (value, transfer);
-			return result;
+			return new string (chars);
 		}
 
 		internal static int GetArrayLength (IntPtr array)
