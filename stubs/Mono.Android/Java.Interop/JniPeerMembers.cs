@@ -121,7 +121,7 @@ namespace Java.Interop {
 		bool Virtual (IJavaPeerable self, out IntPtr kls, out IntPtr id, string encodedMember)
 		{
 			var own = self.JniPeerMembers;
-			bool isVirtual = self.GetType () == members.ManagedPeerType || own == null;
+			bool isVirtual = self.GetType () == members.ManagedPeerType;
 			var table = isVirtual ? this : own.InstanceMethods;
 			kls = isVirtual ? IntPtr.Zero : own.Class;
 			id = table.Id (encodedMember);
