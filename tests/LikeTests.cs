@@ -44,6 +44,10 @@ public class LikeTests {
 		Assert.True (controller.IsObjectLiked);
 		Assert.Equal ("1", controller.LikeCountString);
 		Assert.Equal ("You like this.", controller.SocialSentence);
+		var again = Create ("page-1").Controller;
+		Assert.True (again.IsObjectLiked);
+		Assert.Equal ("You like this.", again.SocialSentence);
+		Assert.False (Create ("page-4").Controller.IsObjectLiked);
 		Assert.False (controller.ShouldEnableView ());
 		Assert.True (LikeActionController.HandleOnActivityResult (1, -1, new Intent ()));
 		Assert.True (controller.ShouldEnableView ());

@@ -1,5 +1,5 @@
 // Stand-in for the SDK's com.facebook.share.internal.LikeActionController (the SDK's Java classes cannot be
-// had here): whether an object is liked and its like count, kept here instead of on a server. A toggle
+// had here): whether an object is liked and its like count, kept here per object id instead of on a server. A toggle
 // awaits its activity result, and the view stays disabled until it arrives.
 package com.facebook.share.internal;
 
@@ -18,6 +18,7 @@ public class LikeActionController {
 	}
 
 	private static LikeActionController pendingToggle;
+	private static final java.util.Map<String, LikeActionController> controllers = new java.util.concurrent.ConcurrentHashMap<> ();
 
 	private final String objectId;
 	private final LikeView.ObjectType objectType;
@@ -35,7 +36,7 @@ public class LikeActionController {
 		if (objectId == null || objectId.isEmpty ())
 			callback.onComplete (null, new FacebookException (ERROR_INVALID_OBJECT_ID));
 		else
-			callback.onComplete (new LikeActionController (objectId, objectType), null);
+			callback.onComplete (controllers.computeIfAbsent (objectId, id -> new LikeActionController (id, objectType)), null);
 	}
 
 	public static synchronized boolean handleOnActivityResult (int requestCode, int resultCode, Intent data)
