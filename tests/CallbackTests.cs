@@ -20,6 +20,16 @@ public class CallbackTests {
 		return (T) Activator.CreateInstance (invoker, BindingFlags.Public | BindingFlags.Instance | BindingFlags.DoNotWrapExceptions, null, new object [] { javaObject.Handle, JniHandleOwnership.DoNotTransfer }, null);
 	}
 
+	// Java's equals, called on the Java peer of a.
+	static unsafe bool JavaEquals (IJavaObject a, IJavaObject b)
+	{
+		IntPtr kls = JNIEnv.FindClass ("java/lang/Object");
+		var arg = new JValue (b.Handle);
+		bool equal = JNIEnv.CallBooleanMethod (a.Handle, JNIEnv.GetMethodID (kls, "equals", "(Ljava/lang/Object;)Z"), &arg);
+		JNIEnv.DeleteLocalRef (kls);
+		return equal;
+	}
+
 	class Recorder : Java.Lang.Object {
 		public readonly List<object> Calls = new List<object> ();
 
@@ -79,6 +89,8 @@ public class CallbackTests {
 		viaJava.OnError (error);
 		viaJava.OnCancel ();
 		Assert.Equal (new object [] { "success", result, "error", error, "cancel" }, callback.Calls);
+		Assert.True (JavaEquals (callback, callback));
+		Assert.False (JavaEquals (callback, new FacebookCallback ()));
 	}
 
 	[Fact]
@@ -139,6 +151,10 @@ public class CallbackTests {
 		var viaJava = ViaJava<IShareModelBuilder> (builder);
 		Assert.Same (builder, viaJava.ReadFrom (element));
 		Assert.Equal ("Hat", ((ShareMessengerGenericTemplateElement) viaJava.Build ()).Title);
+		var link = new ShareLinkContent.Builder ().SetQuote ("Worth a read");
+		var copy = new ShareLinkContent.Builder ();
+		ViaJava<IShareModelBuilder> (copy).ReadFrom (link.Build ());
+		Assert.Equal ("Worth a read", WebDialogParameters.Create (copy.Build ()).GetString ("quote"));
 	}
 
 	[Fact]

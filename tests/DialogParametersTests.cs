@@ -43,6 +43,7 @@ public class DialogParametersTests {
 
 		Assert.Equal (callId.ToString (), parameters.GetString ("call_id"));
 		Assert.True (parameters.GetBoolean ("fail_on_data_error"));
+		Assert.Null (parameters.GetString ("fail_on_data_error"));
 		Assert.Equal ("Worth a read", parameters.GetString ("quote"));
 		Assert.Equal ("https://example.com/article", parameters.Get ("content_url").ToString ());
 	}

@@ -27,7 +27,7 @@ public final class ManagedPeerHandler implements InvocationHandler {
 	public Object invoke (Object proxy, Method method, Object[] args) throws Throwable
 	{
 		if (method.getDeclaringClass () == Object.class)
-			return method.invoke (this, args);
+			return method.getName ().equals ("equals") ? proxy == args [0] : method.invoke (this, args);
 		String signature = MethodType.methodType (method.getReturnType (), method.getParameterTypes ()).toMethodDescriptorString ();
 		return invokeManaged (peer, proxy, method.getName (), signature, args == null ? new Object [0] : args);
 	}

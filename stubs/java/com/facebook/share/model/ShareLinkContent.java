@@ -22,6 +22,9 @@ public final class ShareLinkContent extends ShareContent {
 			return this;
 		}
 
+		@Override
+		public Builder readFrom (ShareLinkContent content) { return super.readFrom (content).setQuote (content.getQuote ()); }
+
 		public ShareLinkContent build () { return new ShareLinkContent (this); }
 	}
 }

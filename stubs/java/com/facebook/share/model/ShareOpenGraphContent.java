@@ -33,6 +33,14 @@ public final class ShareOpenGraphContent extends ShareContent {
 			return this;
 		}
 
+		@Override
+		public Builder readFrom (ShareOpenGraphContent content)
+		{
+			return super.readFrom (content)
+				.setActionType (content.getActionType ())
+				.setPreviewPropertyName (content.getPreviewPropertyName ());
+		}
+
 		public ShareOpenGraphContent build () { return new ShareOpenGraphContent (this); }
 	}
 }

@@ -26,6 +26,14 @@ public final class SharePhotoContent extends ShareContent {
 			return this;
 		}
 
+		@Override
+		public Builder readFrom (SharePhotoContent content)
+		{
+			photos.clear ();
+			photos.addAll (content.getPhotos ());
+			return super.readFrom (content);
+		}
+
 		public SharePhotoContent build () { return new SharePhotoContent (this); }
 	}
 }
