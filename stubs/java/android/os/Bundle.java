@@ -9,7 +9,7 @@ public final class Bundle {
 	private final Map<String, Object> values = new LinkedHashMap<> ();
 
 	public Object get (String key) { return values.get (key); }
-	public String getString (String key) { return values.get (key) instanceof String ? (String) values.get (key) : null; }
+	public String getString (String key) { return values.get (key) instanceof String value ? value : null; }
 	public boolean getBoolean (String key) { return Boolean.TRUE.equals (values.get (key)); }
 	public Set<String> keySet () { return values.keySet (); }
 	public void putString (String key, String value) { values.put (key, value); }
