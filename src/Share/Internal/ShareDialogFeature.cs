@@ -75,8 +75,7 @@ namespace Com.Facebook.Share.Internal
 			get {
 				const string __id = "getMinVersion.()I";
 				// An int return carries no JNI reference, so there is nothing to release.
-				var __rm = JniPeerMembers.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
-				return __rm;
+				return JniPeerMembers.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 			}
 		}
 
@@ -159,13 +158,10 @@ namespace Com.Facebook.Share.Internal
 		public static unsafe global::Com.Facebook.Share.Internal.ShareDialogFeature[] Values ()
 		{
 			const string __id = "values.()[Lcom/facebook/share/internal/ShareDialogFeature;";
-			try {
-				// values() yields a Java array of the constants in declaration order; GetArray
-				// converts it to ShareDialogFeature[] and takes over the local reference.
-				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-				return (global::Com.Facebook.Share.Internal.ShareDialogFeature[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Facebook.Share.Internal.ShareDialogFeature));
-			} finally {
-			}
+			// values() yields a Java array of the constants in declaration order; GetArray
+			// converts it to ShareDialogFeature[] and takes over the local reference.
+			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
+			return (global::Com.Facebook.Share.Internal.ShareDialogFeature[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Facebook.Share.Internal.ShareDialogFeature));
 		}
 
 	}

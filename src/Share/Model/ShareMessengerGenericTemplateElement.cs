@@ -215,10 +215,10 @@ namespace Com.Facebook.Share.Model {
 
 				// The three-step creation lets a managed subclass get a matching Java callable
 				// wrapper, because GetType() is passed instead of this class's type.
-				var __id = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
 				// The handle must be bound before FinishCreateInstance so that any override the
 				// Java constructor calls back into finds this managed object.
-				SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			}
 
